@@ -1,5 +1,4 @@
-// Does the engine's part: the screen's width and height are the arguments; each line read is a frame,
-// "Began x y" or "Ended x y" a touch (origin at the bottom left), an empty line none.
+// Does the engine's part (see README.md).
 using System;
 using UnityEngine;
 
@@ -10,7 +9,7 @@ arrow.SendMessage("Start");
 string line;
 while ((line = Console.ReadLine()) != null) {
 	string[] part = line.Split(' ');
-	Input.touches = line == "" ? new Touch[0] : new[] { new Touch(new Vector2(float.Parse(part[1]), float.Parse(part[2])), Enum.Parse<TouchPhase>(part[0])) };
+	Input.touches = line == "" ? new Touch[0] : new[] { new Touch(new Vector2(float.Parse(part[1]), float.Parse(part[2])), Enum.Parse<TouchPhase>(part[0]), 0) };
 	arrow.SendMessage("Update");
 	arrow.SendMessage("OnGUI");
 	Console.WriteLine("SteeringEular " + RotateArrow.SteeringEular);

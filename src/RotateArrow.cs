@@ -15,6 +15,7 @@ public class RotateArrow : MonoBehaviour {
 	float Steeringtemp;
 	bool left;
 	bool right;
+	int steerFinger;
 	
 public static float SteeringEular;	
 	// Use this for initialization
@@ -39,16 +40,18 @@ vec=new Vector3(touch.position.x,Screen.height - touch.position.y);
 				if(LeftRect.Contains(vec)){
 				right=true;
 				left=false;
+				steerFinger=touch.fingerId;
 				}
 				
 				if(RightRect.Contains(vec)){
 			left=true;
 				right=false;
+				steerFinger=touch.fingerId;
 				}
 			}
 			
-			if (touch.phase==TouchPhase.Ended){
-				if(LeftRect.Contains(vec)){
+			if (touch.phase==TouchPhase.Ended||touch.phase==TouchPhase.Canceled){
+				if(touch.fingerId==steerFinger){
 			right=false;
 				left=false;
 					Steeringtemp=0;

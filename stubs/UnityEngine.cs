@@ -13,8 +13,8 @@ namespace UnityEngine {
 	public record struct Rect(float x, float y, float width, float height) {
 		public bool Contains(Vector3 point) => point.x >= x && point.x < x + width && point.y >= y && point.y < y + height;
 	}
-	public enum TouchPhase { Began, Ended }
-	public record struct Touch(Vector2 position, TouchPhase phase);
+	public enum TouchPhase { Began, Ended, Canceled }
+	public record struct Touch(Vector2 position, TouchPhase phase, int fingerId);
 	public static class Input {
 		public static Touch[] touches = {};
 		public static int touchCount => touches.Length;
