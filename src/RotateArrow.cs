@@ -13,8 +13,8 @@ public class RotateArrow : MonoBehaviour {
 	Rect LeftRect;
 	Rect RightRect;
 	float Steeringtemp;
-	bool left;
 	bool right;
+	bool left;
 	int steerFinger;
 	
 public static float SteeringEular;	
@@ -36,31 +36,30 @@ public static float SteeringEular;
 vec=new Vector3(touch.position.x,Screen.height - touch.position.y);
 			
 			if (touch.phase == TouchPhase.Began) {
-				// Touching the left button sets right, which drives steering negative.
 				if(LeftRect.Contains(vec)){
-				right=true;
-				left=false;
+				left=true;
+				right=false;
 				steerFinger=touch.fingerId;
 				}
 				
 				if(RightRect.Contains(vec)){
-			left=true;
-				right=false;
+			right=true;
+				left=false;
 				steerFinger=touch.fingerId;
 				}
 			}
 			
 			if (touch.phase==TouchPhase.Ended||touch.phase==TouchPhase.Canceled){
 				if(touch.fingerId==steerFinger){
-			right=false;
-				left=false;
+			left=false;
+				right=false;
 					Steeringtemp=0;
 					SteeringEular=0;
 				}
 			if(RightRect.Contains(vec)){
 			
-				right=false;
 				left=false;
+				right=false;
 					Steeringtemp=0;
 					SteeringEular=0;
 				}
@@ -68,13 +67,13 @@ vec=new Vector3(touch.position.x,Screen.height - touch.position.y);
 		}
 		
 		// The bound is checked before the 0.1 step, so steering can reach about 1.1.
-		if(left&&Steeringtemp<=1){
+		if(right&&Steeringtemp<=1){
 		Steeringtemp+=0.1f;
 		SteeringEular=Steeringtemp;
 		
 			}
 			
-			if(right&&Steeringtemp>-1){
+			if(left&&Steeringtemp>-1){
 			Steeringtemp-=0.1f;
 			SteeringEular=Steeringtemp;
 		
